@@ -7,6 +7,16 @@ namespace Agilent.Analytical.WS7890.Client {
 public partial class GCDevice : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     /// <remarks/>
+    [System.Web.Services.Protocols.SoapHeaderAttribute("RequestHeaderValue")]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:#GetManufacturingDate", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+    [return: System.Xml.Serialization.XmlElementAttribute("GetManufacturingDateResponse", Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")]
+    public ManufacturingResponseArgs GetManufacturingDate([System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.agilent.com/schemas/Analytical/Instrument/GC7890/2006/")] object GetManufacturingDateRequest) {
+        object[] results = this.Invoke("GetManufacturingDate", new object[] {
+                    GetManufacturingDateRequest});
+        return ((ManufacturingResponseArgs)(results[0]));
+    }
+    
+    /// <remarks/>
     public System.IAsyncResult BeginGetManufacturingDate(object GetManufacturingDateRequest, System.AsyncCallback callback, object asyncState) {
         // The callback runs on a worker thread, not the caller's context. EndGetManufacturingDate
         // must be called once with the returned IAsyncResult to collect the result or the fault.

@@ -44,6 +44,8 @@ namespace NavigationBar
         string toolTipDAOnline = "";
         string toolTipDAOffline = "";
         string toolTipRestore = "Restore all windows";
+        // One tooltip for all buttons: a tooltip disposed right after Show is never seen.
+        System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
         
 
         /// <summary>
@@ -131,7 +133,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            using (System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip())
+            System.Windows.Forms.ToolTip tt = toolTip;
             {
                 tt.Show(toolTipRestore, btn, btn.Width / 2, btn.Height / 2, 2000);
             }
@@ -142,7 +144,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            using (System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip())
+            System.Windows.Forms.ToolTip tt = toolTip;
             {
                 tt.Show(toolTipDAOffline, btn, btn.Width / 2, btn.Height / 2, 2000);
             }
@@ -152,7 +154,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            using (System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip())
+            System.Windows.Forms.ToolTip tt = toolTip;
             {
                 tt.Show(toolTipDAOnline, btn, btn.Width / 2, btn.Height / 2, 2000);
             }
@@ -163,7 +165,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            using (System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip())
+            System.Windows.Forms.ToolTip tt = toolTip;
             {
                 tt.Show(toolTipAgrcp, btn, btn.Width / 2, btn.Height / 2, 2000);
             }
