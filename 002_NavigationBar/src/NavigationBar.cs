@@ -70,6 +70,7 @@ namespace NavigationBar
             MouseUp += SnapForm_MouseUp;
             MouseLeave += SnapForm_MouseLeave;
             MouseEnter += SnapForm_MouseEnter;
+            foreach (Control button in Controls) button.MouseLeave += SnapForm_MouseLeave;
             btnAgrcp.Click += BtnAgrcp_Click;
             btnOnline.Click += (s, e) => ShowWindow(s, e,ONLINE_TAG_NAME); ;
             btnOffline.Click += (s, e) => ShowWindow(s, e,OFFLINE_TAG_NAME) ;
@@ -336,7 +337,8 @@ namespace NavigationBar
 
         private void SnapForm_MouseLeave(object sender, EventArgs e)
         {
-            hideTimer.Start();
+            // Moving onto a button leaves the form too: hiding starts only once the cursor is off the bar.
+            if (!Bounds.Contains(Cursor.Position)) hideTimer.Start();
         }
         private void SnapForm_MouseEnter(object sender, EventArgs e)
         {
@@ -541,10 +543,12 @@ namespace NavigationBar
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Image gripImage = Properties.Resources.drag_handle;
-            // The grip is drawn in the 26-pixel strip above the keyboard button.
-            PointF gripPoint = new PointF(14.0F, 0.0F);
-            e.Graphics.DrawImage(gripImage, gripPoint);
+            using (Image gripImage = Properties.Resources.drag_handle)
+            {
+                // The grip is drawn in the 26-pixel strip above the keyboard button.
+                PointF gripPoint = new PointF(14.0F, 0.0F);
+                e.Graphics.DrawImage(gripImage, gripPoint);
+            }
         }
         protected override void Dispose(bool disposing)
         {

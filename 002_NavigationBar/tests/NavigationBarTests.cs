@@ -190,10 +190,11 @@ namespace NavigationBar.Tests
         }
 
         [Fact]
-        public void Drag_SnapsWithin20PxHidesPastTheEdgeAfterTheMouseLeavesAndComesBackOnEnter()
+        public void Drag_SnapsWithin20PxHidesPastTheEdgeAfterTheMouseLeavesTheBarAndComesBackOnEnter()
         {
             Start(OnlineMaximized);
             Rectangle area = Screen.FromControl(bar).WorkingArea;
+            Cursor.Position = new Point(area.Right - 1, area.Bottom - 1);
             int top = area.Top + 100;
 
             DragTo(area.Left + 21, top);
@@ -212,6 +213,17 @@ namespace NavigationBar.Tests
 
             Raise(bar, "OnMouseEnter", EventArgs.Empty);
             Assert.Equal(new Point(area.Left, top), bar.Location);
+
+            // Moving onto a button leaves the form, but the bar hides only after the cursor is off it.
+            Cursor.Position = bar.PointToScreen(new Point(30, 240));
+            Pump(0.2);
+            Raise(bar, "OnMouseLeave", EventArgs.Empty);
+            Pump(1.2);
+            Assert.Equal(new Point(area.Left, top), bar.Location);
+            Cursor.Position = new Point(area.Right - 1, area.Bottom - 1);
+            Raise(Button("btnExit"), "OnMouseLeave", EventArgs.Empty);
+            Pump(1.2);
+            Assert.Equal(new Point(area.Left - bar.Width + 10, top), bar.Location);
         }
 
         void DragTo(int left, int top)
