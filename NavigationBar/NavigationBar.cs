@@ -13,7 +13,7 @@ namespace NavigationBar
         /// <summary>
         /// Same value as SW_MAXIMIZE.
         /// </summary>
-        public const int SW_SHOWMAXIMIZED_SW_MAXIMIZE = 3;
+        public const int SW_SHOWMAXIMIZED = 3;
         const string PipeName = "NavigationBarPipe";
         const int WM_NAVI = 1024;
         public const int SW_SHOW = 5;
@@ -107,19 +107,19 @@ namespace NavigationBar
             {
                 return;
             }
-            string[] strSlit = passFromDAX.Split(',');
+            string[] fields = passFromDAX.Split(',');
             MessageBox.Show(passFromDAX);
             // At least five comma-separated fields are required: uid, then the keyboard, online,
             // offline and restore tooltips. With "7,A,B,C,D" agrcpUID becomes 7. With fewer fields
             // nothing changes. If the uid is not numeric, the tooltips are still set and the
             // previous UID is kept. Extra fields are ignored.
-            if (strSlit.Length > 4) 
+            if (fields.Length > 4) 
             { 
-                toolTipAgrcp=strSlit[1];
-                toolTipDAOnline=strSlit[2];
-                toolTipDAOffline=strSlit[3];
-                toolTipRestore =strSlit[4];
-                if(int.TryParse(strSlit[0], out int uidOut))
+                toolTipAgrcp=fields[1];
+                toolTipDAOnline=fields[2];
+                toolTipDAOffline=fields[3];
+                toolTipRestore =fields[4];
+                if(int.TryParse(fields[0], out int uidOut))
                 {
                     agrcpUID = uidOut;
                 }
@@ -183,7 +183,7 @@ namespace NavigationBar
 
         }
 
-        private Boolean IsWindowMaxmized(string tag)
+        private Boolean IsWindowMaximized(string tag)
         {
             var hwnd = FindWindowByUID(tag, agrcpUID);
 
@@ -255,8 +255,8 @@ namespace NavigationBar
                         this.btnOnline.Visible = false;
                     }
                 }
-                var windowOFFLineProp = WinApi.GetProp(hWnd, OFFLINE_TAG_NAME);
-                if (windowOFFLineProp == (IntPtr)agrcpUID)
+                var windowOfflineProp = WinApi.GetProp(hWnd, OFFLINE_TAG_NAME);
+                if (windowOfflineProp == (IntPtr)agrcpUID)
                 {
                     toolTipDAOffline = title.ToString();
                     if (hWnd != IntPtr.Zero && WinApi.IsWindowVisible(hWnd))
@@ -392,18 +392,17 @@ namespace NavigationBar
         private void BtnAgrcp_Click(object sender, EventArgs e)
         {
 
-            var myTag = KEYBOARD_TAG_NAME;
-            var hwndGreaterThanMinusOne = FindWindowByUID(myTag, agrcpUID);
-            if (hwndGreaterThanMinusOne != IntPtr.Zero)
+            var hwnd = FindWindowByUID(KEYBOARD_TAG_NAME, agrcpUID);
+            if (hwnd != IntPtr.Zero)
             {
 
-                if (WinApi.IsWindowVisible(hwndGreaterThanMinusOne))
+                if (WinApi.IsWindowVisible(hwnd))
                 {
 
                     // 1024 is WM_USER. The message is posted, so the bar does not wait for the
                     // keyboard window before bringing it to the front.
-                    WinApi.PostMessage(hwndGreaterThanMinusOne, WM_NAVI, IntPtr.Zero, IntPtr.Zero);
-                    WinApi.SetForegroundWindow(hwndGreaterThanMinusOne);
+                    WinApi.PostMessage(hwnd, WM_NAVI, IntPtr.Zero, IntPtr.Zero);
+                    WinApi.SetForegroundWindow(hwnd);
 
 
                 }
@@ -445,19 +444,16 @@ namespace NavigationBar
         }
 
 
-        private void ShowWindow(object sender, EventArgs e, string v)
+        private void ShowWindow(object sender, EventArgs e, string tag)
         {
-            var myTag = v;
-
-            var hwndGreaterThanMinusOne = FindWindowByUID(myTag, agrcpUID);
-            if (hwndGreaterThanMinusOne != IntPtr.Zero)
+            var hwnd = FindWindowByUID(tag, agrcpUID);
+            if (hwnd != IntPtr.Zero)
             {
 
-                if (WinApi.IsWindowVisible(hwndGreaterThanMinusOne))
+                if (WinApi.IsWindowVisible(hwnd))
                 {
-                    //it has to be SW_SHOWMAXIMIZED_SW_MAXIMIZE, because both calls here are 3
-                    WinApi.ShowWindow(hwndGreaterThanMinusOne, SW_SHOWMAXIMIZED_SW_MAXIMIZE); //SW_SHOWMAXIMIZED_SW_MAXIMIZE
-                    WinApi.SetForegroundWindow(hwndGreaterThanMinusOne);
+                    WinApi.ShowWindow(hwnd, SW_SHOWMAXIMIZED);
+                    WinApi.SetForegroundWindow(hwnd);
 
                 }
             
@@ -476,18 +472,18 @@ namespace NavigationBar
         /// By giving a tag name, the UID of the agrcp in nonGUI mode
         /// it will find the window carrying that tag
         /// </summary>
-        /// <param name="myTag"></param>
+        /// <param name="tag"></param>
         /// <param name="uid"> </param>
         /// <returns></returns>
-        public static IntPtr FindWindowByUID(string myTag, int uid)
+        public static IntPtr FindWindowByUID(string tag, int uid)
         {
             // Returns the first top-level window in enumeration order whose property equals uid,
             // or IntPtr.Zero if none matches. Returning false stops the enumeration.
             var foundHwnd = IntPtr.Zero;
             WinApi.EnumWindows(delegate (IntPtr hWnd, IntPtr lParam)
             {
-                var window = WinApi.GetProp(hWnd, myTag);
-                if (window == (IntPtr)uid)
+                var prop = WinApi.GetProp(hWnd, tag);
+                if (prop == (IntPtr)uid)
                 {
                     foundHwnd = hWnd;
                     return false;
