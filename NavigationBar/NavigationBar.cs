@@ -45,7 +45,7 @@ namespace NavigationBar
         string toolTipDAOffline = "";
         string toolTipRestore = "Restore all windows";
         // One tooltip for all buttons: a tooltip disposed right after Show is never seen.
-        System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
+        ToolTip toolTip = new ToolTip();
         
 
         /// <summary>
@@ -72,9 +72,9 @@ namespace NavigationBar
             MouseEnter += SnapForm_MouseEnter;
             foreach (Control button in Controls) button.MouseLeave += SnapForm_MouseLeave;
             btnAgrcp.Click += BtnAgrcp_Click;
-            btnOnline.Click += (s, e) => ShowWindow(s, e,ONLINE_TAG_NAME); ;
-            btnOffline.Click += (s, e) => ShowWindow(s, e,OFFLINE_TAG_NAME) ;
-            btnExit.Click += (s, e) => Exit(); ;
+            btnOnline.Click += (s, e) => ShowWindow(s, e,ONLINE_TAG_NAME);
+            btnOffline.Click += (s, e) => ShowWindow(s, e,OFFLINE_TAG_NAME);
+            btnExit.Click += (s, e) => Exit();
 
             hideTimer = new Timer();
             hideTimer.Interval = 1000;
@@ -134,10 +134,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            System.Windows.Forms.ToolTip tt = toolTip;
-            {
-                tt.Show(toolTipRestore, btn, btn.Width / 2, btn.Height / 2, 2000);
-            }
+            toolTip.Show(toolTipRestore, btn, btn.Width / 2, btn.Height / 2, 2000);
         }
 
 
@@ -145,20 +142,14 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            System.Windows.Forms.ToolTip tt = toolTip;
-            {
-                tt.Show(toolTipDAOffline, btn, btn.Width / 2, btn.Height / 2, 2000);
-            }
+            toolTip.Show(toolTipDAOffline, btn, btn.Width / 2, btn.Height / 2, 2000);
         }
 
         private void BtnOnline_MouseHover(object sender, EventArgs e)
         {
             Activate();
             Button btn = sender as Button;
-            System.Windows.Forms.ToolTip tt = toolTip;
-            {
-                tt.Show(toolTipDAOnline, btn, btn.Width / 2, btn.Height / 2, 2000);
-            }
+            toolTip.Show(toolTipDAOnline, btn, btn.Width / 2, btn.Height / 2, 2000);
 
         }
 
@@ -166,10 +157,7 @@ namespace NavigationBar
         {
             Activate();
             Button btn = sender as Button;
-            System.Windows.Forms.ToolTip tt = toolTip;
-            {
-                tt.Show(toolTipAgrcp, btn, btn.Width / 2, btn.Height / 2, 2000);
-            }
+            toolTip.Show(toolTipAgrcp, btn, btn.Width / 2, btn.Height / 2, 2000);
         }
 
         private Boolean IsWindowVisibleAndOpen(string tag)
@@ -301,7 +289,7 @@ namespace NavigationBar
             if (isDragging)
             {
                 var screenArea = Screen.FromControl(this).WorkingArea;
-                Point newLocation = (Point)Location;
+                Point newLocation = Location;
                 // dragOffset is the grab point in client coordinates, so the same point of the bar
                 // stays under the cursor while it moves.
                 newLocation.X += e.X - dragOffset.X;
